@@ -33,6 +33,9 @@ namespace TaiwuSaveEdit
 
         private readonly List<int> hp0NoGetAttr = new List<int> { 92, 93, 601, 602, 603, 604, 605, 701, 702, 703, 801, 802, 803, 804, 908 };//hp为0时不获取属性的属性
         private readonly List<int> hpDownAttrDown = new List<int> { 102, 103, 904, 905, 907 };//hp为0时属性 下降 丢失的属性
+        private readonly List<int> junk_array = new List<int> { 5001, 5002, 5003 };//可做传家宝的物品
+        private static readonly int[] DEFAULT_GONG_FA_LEVEL_DATE = new int[3] { 100, 10, 10 };//0号人物的功法
+        private static readonly int[] DEFAULT_GONG_FA_LEVEL_DATE2 = new int[3] { 0, 0, 0 };//未习得的功法
         //人物特性
         public Dictionary<string, CTXCK> tx_cks = new Dictionary<string, CTXCK>();
         /// <summary>
@@ -54,6 +57,7 @@ namespace TaiwuSaveEdit
         private Dictionary<int, Dictionary<int, string>> gongFaDate = new Dictionary<int, Dictionary<int, string>>();
         private Dictionary<int, Dictionary<int, string>> scoreValueDate = new Dictionary<int, Dictionary<int, string>>();
         private Dictionary<int, Dictionary<int, string>> skillDate = new Dictionary<int, Dictionary<int, string>>();
+        private Dictionary<int, Dictionary<int, string>> basehomePlaceDate = new Dictionary<int, Dictionary<int, string>>();
 
         public List<string> item_types = new List<string> { };//物品种类
         /// <summary>
@@ -71,6 +75,13 @@ namespace TaiwuSaveEdit
 
         private Dictionary<int, BuildingBox> buildingBoxs = new Dictionary<int, BuildingBox>();
         private List<int> actor_txs_list = new List<int>();
+        private HomeDate home;//存档文件2 山村
+        private GameSetting gs;//存档文件1 游戏配置
+        private bool building_changed = false;
+        private BuildingBox selectBuildBox;
+        private int p_partId;
+        private int p_placeId;
+        private string cfgpath = Application.StartupPath + "\\lastpath.txt";//上一次路径
         /// <summary>
         /// InitializeComponent has to run first because both loaders fill controls. loadItems fills
         /// actorSurnameDate and partWorldMapDate, which loadSaveDate and loadBuildings later look
@@ -309,6 +320,7 @@ namespace TaiwuSaveEdit
                 {
                     cb_item_type.Items.Add(bi);
                 }
+                cb_item_type.SelectedIndex = 0;//列出全部物品
             }
 
             // Each lookup table is filled by GetDate from the data set named by its first
