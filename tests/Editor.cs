@@ -1,7 +1,12 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using TaiwuSaveEdit;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SaveEditor.Tests
 {
@@ -16,6 +21,36 @@ namespace SaveEditor.Tests
             var f = new Form1();
             f.Show();
             return f;
+        }
+
+        /// <summary>A fresh copy of the sample save in stubs/save.</summary>
+        public static string CopyOfSample()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "save_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string file in Directory.GetFiles(Path.Combine(Directory.GetCurrentDirectory(), "../../../../stubs/save")))
+            {
+                File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            }
+            return dir;
+        }
+
+        /// <summary>Runs a File menu handler, picking folder in its folder dialog with OK.</summary>
+        public static void Pick(Form1 f, string handler, string folder)
+        {
+            Set(f, "path", folder);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(x => x != f).ToList())
+                {
+                    timer.Stop();
+                    dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                }
+            };
+            timer.Start();
+            Call(f, handler, null, EventArgs.Empty);
+            timer.Dispose();
         }
 
         public static T Get<T>(object o, string name)
