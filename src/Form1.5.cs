@@ -88,12 +88,18 @@ namespace TaiwuSaveEdit
         /// </summary>
         private void loadSX()
         {
+            actor_id.Text = "" + pId;
             dt_0.Text = this.sv._actorsDate[pId][0];
-            dt_5.Text = this.sv._actorsDate[pId][5];
+            //没有字段5的人物用字段29的姓氏
+            dt_5.Text = this.sv._actorsDate[pId].ContainsKey(5) ? this.sv._actorsDate[pId][5] : "";
+            dt_3.Text = this.sv._actorsDate[pId][3];
 
             dt_11.Text = this.sv._actorsDate[pId][11];
             dt_12.Text = this.sv._actorsDate[pId][12];
             dt_13.Text = this.sv._actorsDate[pId][13];
+            dt_15.Text = this.sv._actorsDate[pId][15];
+            dt_16.Text = this.sv._actorsDate[pId][16];
+            dt_18.Text = this.sv._actorsDate[pId][18];
 
             dt_61.Text = this.sv._actorsDate[pId][61];
             dt_62.Text = this.sv._actorsDate[pId][62];
@@ -103,17 +109,27 @@ namespace TaiwuSaveEdit
             dt_66.Text = this.sv._actorsDate[pId][66];
 
             dt_101.Text = this.sv._actorsDate[pId][101];
-            foreach (var tCk in tx_cks.Values)
-            {
-                tCk.Checked = false;
-            }
+            actor_txs_list.Clear();
             foreach (var ts in dt_101.Text.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 if (tx_cks.Keys.Contains(ts))
                 {
-                    tx_cks[ts].Checked = true;
+                    add_tx(int.Parse(ts));
                 }
             }
+            resetTXView();
+
+            dt_202.SelectedItem = actor_hobbys[int.Parse(this.sv._actorsDate[pId][202])];
+            dt_203.SelectedItem = actor_abhors[int.Parse(this.sv._actorsDate[pId][203])];
+
+            dt_401.Text = this.sv._actorsDate[pId][401];
+            dt_402.Text = this.sv._actorsDate[pId][402];
+            dt_403.Text = this.sv._actorsDate[pId][403];
+            dt_404.Text = this.sv._actorsDate[pId][404];
+            dt_405.Text = this.sv._actorsDate[pId][405];
+            dt_406.Text = this.sv._actorsDate[pId][406];
+            dt_407.Text = this.sv._actorsDate[pId][407];
+
             dt_501.Text = this.sv._actorsDate[pId][501];
             dt_502.Text = this.sv._actorsDate[pId][502];
             dt_503.Text = this.sv._actorsDate[pId][503];
@@ -130,6 +146,7 @@ namespace TaiwuSaveEdit
             dt_514.Text = this.sv._actorsDate[pId][514];
             dt_515.Text = this.sv._actorsDate[pId][515];
             dt_516.Text = this.sv._actorsDate[pId][516];
+            dt_551.Text = this.sv._actorsDate[pId][551];
 
             dt_601.Text = this.sv._actorsDate[pId][601];
             dt_602.Text = this.sv._actorsDate[pId][602];
@@ -145,6 +162,12 @@ namespace TaiwuSaveEdit
             dt_612.Text = this.sv._actorsDate[pId][612];
             dt_613.Text = this.sv._actorsDate[pId][613];
             dt_614.Text = this.sv._actorsDate[pId][614];
+            dt_651.Text = this.sv._actorsDate[pId][651];
+
+            dt_706.Text = this.sv._actorsDate[pId][706];
+            dt_901.Text = this.sv._actorsDate[pId][901];
+            dt_995.Text = this.sv._actorsDate[pId][995];
+            dt_996.Text = this.sv._actorsDate[pId][996];
         }
 
         /// <summary>
@@ -153,11 +176,18 @@ namespace TaiwuSaveEdit
         private void saveSX()
         {
             this.sv._actorsDate[pId][0] = dt_0.Text;
-            this.sv._actorsDate[pId][5] = dt_5.Text;
+            if (this.sv._actorsDate[pId].ContainsKey(5) || !dt_5.Text.Equals(""))
+            {
+                this.sv._actorsDate[pId][5] = dt_5.Text;
+            }
+            this.sv._actorsDate[pId][3] = dt_3.Text;
 
             this.sv._actorsDate[pId][11] = dt_11.Text;
             this.sv._actorsDate[pId][12] = dt_12.Text;
             this.sv._actorsDate[pId][13] = dt_13.Text;
+            this.sv._actorsDate[pId][15] = dt_15.Text;
+            this.sv._actorsDate[pId][16] = dt_16.Text;
+            this.sv._actorsDate[pId][18] = dt_18.Text;
 
             this.sv._actorsDate[pId][61] = dt_61.Text;
             this.sv._actorsDate[pId][62] = dt_62.Text;
@@ -167,6 +197,17 @@ namespace TaiwuSaveEdit
             this.sv._actorsDate[pId][66] = dt_66.Text;
 
             this.sv._actorsDate[pId][101] = dt_101.Text;
+
+            this.sv._actorsDate[pId][202] = "" + ((CBItem)dt_202.SelectedItem).getValue();
+            this.sv._actorsDate[pId][203] = "" + ((CBItem)dt_203.SelectedItem).getValue();
+
+            this.sv._actorsDate[pId][401] = dt_401.Text;
+            this.sv._actorsDate[pId][402] = dt_402.Text;
+            this.sv._actorsDate[pId][403] = dt_403.Text;
+            this.sv._actorsDate[pId][404] = dt_404.Text;
+            this.sv._actorsDate[pId][405] = dt_405.Text;
+            this.sv._actorsDate[pId][406] = dt_406.Text;
+            this.sv._actorsDate[pId][407] = dt_407.Text;
 
             this.sv._actorsDate[pId][501] = dt_501.Text;
             this.sv._actorsDate[pId][502] = dt_502.Text;
@@ -184,6 +225,7 @@ namespace TaiwuSaveEdit
             this.sv._actorsDate[pId][514] = dt_514.Text;
             this.sv._actorsDate[pId][515] = dt_515.Text;
             this.sv._actorsDate[pId][516] = dt_516.Text;
+            this.sv._actorsDate[pId][551] = dt_551.Text;
 
             this.sv._actorsDate[pId][601] = dt_601.Text;
             this.sv._actorsDate[pId][602] = dt_602.Text;
@@ -199,6 +241,12 @@ namespace TaiwuSaveEdit
             this.sv._actorsDate[pId][612] = dt_612.Text;
             this.sv._actorsDate[pId][613] = dt_613.Text;
             this.sv._actorsDate[pId][614] = dt_614.Text;
+            this.sv._actorsDate[pId][651] = dt_651.Text;
+
+            this.sv._actorsDate[pId][706] = dt_706.Text;
+            this.sv._actorsDate[pId][901] = dt_901.Text;
+            this.sv._actorsDate[pId][995] = dt_995.Text;
+            this.sv._actorsDate[pId][996] = dt_996.Text;
         }
 
         /// <summary>
