@@ -544,9 +544,10 @@ namespace TaiwuSaveEdit
             // with count 1. The id returned is the one made last.
             if (newItem && int.Parse(presetitemDate[itemId][6]) == 0)
             {
+                int baseItemId = itemId;
                 for (int i = 0; i < itemNumber; i++)
                 {
-                    itemId = MakeNewItem(itemId, 0, bookObbs, buffObbs, 20);
+                    itemId = MakeNewItem(baseItemId, 0, bookObbs, buffObbs, 20);
                     sv._actorItemsDate[actorId].Add(itemId, 1);
                 }
             }

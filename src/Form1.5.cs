@@ -168,6 +168,8 @@ namespace TaiwuSaveEdit
             dt_901.Text = this.sv._actorsDate[pId][901];
             dt_995.Text = this.sv._actorsDate[pId][995];
             dt_996.Text = this.sv._actorsDate[pId][996];
+
+            loadGFBySearch();
         }
 
         /// <summary>

@@ -9,13 +9,6 @@ namespace SaveEditor.Tests
 {
     public class CharacterTests
     {
-        static Form1 OpenSample()
-        {
-            var f = Editor.Start();
-            Editor.Pick(f, "openToolStripMenuItem_Click", Editor.CopyOfSample());
-            return f;
-        }
-
         static Control Box(Form1 f, string name)
         {
             return Editor.Get<Control>(f, name);
@@ -34,17 +27,15 @@ namespace SaveEditor.Tests
 
         static void DoubleClick(Form1 f, string list, string text)
         {
-            var view = Editor.Get<ListView>(f, list);
-            Editor.Get<TabControl>(f, "tabControl1").SelectedTab = Editor.Get<TabPage>(f, "tabPage2");
-            view.SelectedItems.Clear();
-            view.Items.Cast<ListViewItem>().First(i => i.Text == text).Selected = true;
-            Editor.Call(f, list + "_DoubleClick", view, EventArgs.Empty);
+            Editor.Tab(f, "tabPage2");
+            Editor.Select(f, list, text);
+            Editor.Call(f, list + "_DoubleClick", null, EventArgs.Empty);
         }
 
         [Fact]
         public void ChoosingAnActorStoresTheShownOneAndShowsTheChosen()
         {
-            using (var f = OpenSample())
+            using (var f = Editor.OpenSample())
             {
                 Assert.Equal(new[] { "1001刚正", "2001聪慧" }, Traits(f));
                 Box(f, "dt_15").Text = "999";
@@ -84,7 +75,7 @@ namespace SaveEditor.Tests
         [Fact]
         public void SaveSXStoresTextNumberAndComboBoxes()
         {
-            using (var f = OpenSample())
+            using (var f = Editor.OpenSample())
             {
                 Box(f, "dt_5").Text = "欧阳";
                 Box(f, "dt_3").Text = "77";
@@ -104,7 +95,7 @@ namespace SaveEditor.Tests
         [Fact]
         public void RandomFillsTheAttributesWithinTheirRanges()
         {
-            using (var f = OpenSample())
+            using (var f = Editor.OpenSample())
             {
                 Editor.Get<CheckBox>(f, "ck_61").Checked = true;
                 Editor.Get<CheckBox>(f, "ck_qqsh").Checked = true;
@@ -122,7 +113,7 @@ namespace SaveEditor.Tests
         [Fact]
         public void TraitsAreAddedAndRemovedAndTheMarriageTraitNeedsAge18()
         {
-            using (var f = OpenSample())
+            using (var f = Editor.OpenSample())
             {
                 DoubleClick(f, "list_txs", "2002坚毅");
                 Assert.Equal(new[] { "1001刚正", "2001聪慧", "2002坚毅" }, Traits(f));

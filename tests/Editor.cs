@@ -42,15 +42,41 @@ namespace SaveEditor.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(x => x != f).ToList())
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(x => x != f && x.Visible).ToList())
                 {
-                    timer.Stop();
-                    dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    Button ok = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "OK");
+                    if (ok != null)
+                    {
+                        ok.PerformClick();
+                    }
                 }
             };
             timer.Start();
             Call(f, handler, null, EventArgs.Empty);
+            timer.Stop();
             timer.Dispose();
+        }
+
+        /// <summary>Starts the editor on a copy of the sample save.</summary>
+        public static Form1 OpenSample()
+        {
+            var f = Start();
+            Pick(f, "openToolStripMenuItem_Click", CopyOfSample());
+            return f;
+        }
+
+        /// <summary>Shows the tab page, as the user does before using its controls.</summary>
+        public static void Tab(Form1 f, string page)
+        {
+            Get<TabControl>(f, "tabControl1").SelectedTab = Get<TabPage>(f, page);
+        }
+
+        /// <summary>Selects the item of a list view whose text is text.</summary>
+        public static void Select(Form1 f, string list, string text)
+        {
+            var view = Get<ListView>(f, list);
+            view.SelectedItems.Clear();
+            view.Items.Cast<ListViewItem>().First(i => i.Text == text).Selected = true;
         }
 
         public static T Get<T>(object o, string name)
