@@ -9,11 +9,6 @@ namespace SaveEditor.Tests
 {
     public class CharacterTests
     {
-        static Control Box(Form1 f, string name)
-        {
-            return Editor.Get<Control>(f, name);
-        }
-
         static void Choose(Form1 f, int actorId)
         {
             var actors = Editor.Get<ComboBox>(f, "cb_as");
@@ -38,35 +33,35 @@ namespace SaveEditor.Tests
             using (var f = Editor.OpenSample())
             {
                 Assert.Equal(new[] { "1001刚正", "2001聪慧" }, Traits(f));
-                Box(f, "dt_15").Text = "999";
-                Box(f, "actor_name_for_search").Text = "小";
+                Editor.Box(f, "dt_15").Text = "999";
+                Editor.Box(f, "actor_name_for_search").Text = "小";
                 Editor.Call(f, "actor_name_for_search_KeyPress", null, new KeyPressEventArgs('\r'));
                 Assert.Single(Editor.Get<ComboBox>(f, "cb_as").Items);
                 Choose(f, 10002);
 
-                Assert.Equal("10002", Box(f, "actor_id").Text);
-                Assert.Equal("小虎", Box(f, "dt_0").Text);
-                Assert.Equal("", Box(f, "dt_5").Text);
-                Assert.Equal("20", Box(f, "dt_3").Text);
-                Assert.Equal("17", Box(f, "dt_11").Text);
-                Assert.Equal("402", Box(f, "dt_15").Text);
-                Assert.Equal("502", Box(f, "dt_16").Text);
-                Assert.Equal("200", Box(f, "dt_18").Text);
-                Assert.Equal("2407", Box(f, "dt_407").Text);
-                Assert.Equal("4", Box(f, "dt_551").Text);
-                Assert.Equal("2", Box(f, "dt_651").Text);
-                Assert.Equal("302", Box(f, "dt_706").Text);
-                Assert.Equal("12", Box(f, "dt_901").Text);
-                Assert.Equal("1|2|3|2", Box(f, "dt_995").Text);
-                Assert.Equal("0|2", Box(f, "dt_996").Text);
-                Assert.Equal("习武", Box(f, "dt_202").Text);
-                Assert.Equal("饮酒", Box(f, "dt_203").Text);
+                Assert.Equal("10002", Editor.Box(f, "actor_id").Text);
+                Assert.Equal("小虎", Editor.Box(f, "dt_0").Text);
+                Assert.Equal("", Editor.Box(f, "dt_5").Text);
+                Assert.Equal("20", Editor.Box(f, "dt_3").Text);
+                Assert.Equal("17", Editor.Box(f, "dt_11").Text);
+                Assert.Equal("402", Editor.Box(f, "dt_15").Text);
+                Assert.Equal("502", Editor.Box(f, "dt_16").Text);
+                Assert.Equal("200", Editor.Box(f, "dt_18").Text);
+                Assert.Equal("2407", Editor.Box(f, "dt_407").Text);
+                Assert.Equal("4", Editor.Box(f, "dt_551").Text);
+                Assert.Equal("2", Editor.Box(f, "dt_651").Text);
+                Assert.Equal("302", Editor.Box(f, "dt_706").Text);
+                Assert.Equal("12", Editor.Box(f, "dt_901").Text);
+                Assert.Equal("1|2|3|2", Editor.Box(f, "dt_995").Text);
+                Assert.Equal("0|2", Editor.Box(f, "dt_996").Text);
+                Assert.Equal("习武", Editor.Box(f, "dt_202").Text);
+                Assert.Equal("饮酒", Editor.Box(f, "dt_203").Text);
                 Assert.Equal(new[] { "1002仁善" }, Traits(f));
-                Assert.Equal("1002", Box(f, "dt_101").Text);
+                Assert.Equal("1002", Editor.Box(f, "dt_101").Text);
 
                 Editor.Call(f, "loadActorsBySearch", "");
                 Choose(f, 10001);
-                Assert.Equal("999", Box(f, "dt_15").Text);
+                Assert.Equal("999", Editor.Box(f, "dt_15").Text);
                 Assert.Equal("999", Editor.Get<SaveDate>(f, "sv")._actorsDate[10001][15]);
                 Assert.False(Editor.Get<SaveDate>(f, "sv")._actorsDate[10002].ContainsKey(5));
             }
@@ -77,9 +72,9 @@ namespace SaveEditor.Tests
         {
             using (var f = Editor.OpenSample())
             {
-                Box(f, "dt_5").Text = "欧阳";
-                Box(f, "dt_3").Text = "77";
-                Box(f, "dt_995").Text = "9|9";
+                Editor.Box(f, "dt_5").Text = "欧阳";
+                Editor.Box(f, "dt_3").Text = "77";
+                Editor.Box(f, "dt_995").Text = "9|9";
                 Editor.Get<ComboBox>(f, "dt_202").SelectedIndex = 3;
                 Editor.Get<ComboBox>(f, "dt_203").SelectedIndex = 0;
                 Editor.Call(f, "btn_savesx_Click", null, EventArgs.Empty);
@@ -102,10 +97,10 @@ namespace SaveEditor.Tests
                 for (int n = 0; n < 20; n++)
                 {
                     Editor.Call(f, "btn_random_Click", null, EventArgs.Empty);
-                    Assert.InRange(int.Parse(Box(f, "dt_61").Text), 65, 80);
-                    Assert.InRange(int.Parse(Box(f, "dt_62").Text), 20, 65);
-                    Assert.InRange(int.Parse(Box(f, "dt_501").Text), 75, 99);
-                    Assert.InRange(int.Parse(Box(f, "dt_505").Text), 0, 99);
+                    Assert.InRange(int.Parse(Editor.Box(f, "dt_61").Text), 65, 80);
+                    Assert.InRange(int.Parse(Editor.Box(f, "dt_62").Text), 20, 65);
+                    Assert.InRange(int.Parse(Editor.Box(f, "dt_501").Text), 75, 99);
+                    Assert.InRange(int.Parse(Editor.Box(f, "dt_505").Text), 0, 99);
                 }
             }
         }
@@ -119,16 +114,16 @@ namespace SaveEditor.Tests
                 Assert.Equal(new[] { "1001刚正", "2001聪慧", "2002坚毅" }, Traits(f));
                 DoubleClick(f, "actor_txs", "1001刚正");
                 Assert.Equal(new[] { "2001聪慧", "2002坚毅" }, Traits(f));
-                Assert.Equal("2001|2002", Box(f, "dt_101").Text);
+                Assert.Equal("2001|2002", Editor.Box(f, "dt_101").Text);
 
                 Choose(f, 10002);
                 DoubleClick(f, "list_txs", "4003成家");
                 Assert.Equal(new[] { "1002仁善" }, Traits(f));
-                Box(f, "dt_11").Text = "18";
+                Editor.Box(f, "dt_11").Text = "18";
                 DoubleClick(f, "list_txs", "4003成家");
-                Assert.Equal("1002|4003", Box(f, "dt_101").Text);
-                Box(f, "dt_11").Text = "17";
-                Assert.Equal("1002", Box(f, "dt_101").Text);
+                Assert.Equal("1002|4003", Editor.Box(f, "dt_101").Text);
+                Editor.Box(f, "dt_11").Text = "17";
+                Assert.Equal("1002", Editor.Box(f, "dt_101").Text);
             }
         }
 
@@ -143,12 +138,12 @@ namespace SaveEditor.Tests
                 Editor.Call(f, "numberonly_KeyPress", null, digit);
                 Assert.True(letter.Handled);
                 Assert.False(digit.Handled);
-                Box(f, "dt_3").Text = "007";
-                Assert.Equal("7", Box(f, "dt_3").Text);
-                Box(f, "dt_3").Text = "";
-                Assert.Equal("0", Box(f, "dt_3").Text);
-                Box(f, "dt_3").Text = "000";
-                Assert.Equal("0", Box(f, "dt_3").Text);
+                Editor.Box(f, "dt_3").Text = "007";
+                Assert.Equal("7", Editor.Box(f, "dt_3").Text);
+                Editor.Box(f, "dt_3").Text = "";
+                Assert.Equal("0", Editor.Box(f, "dt_3").Text);
+                Editor.Box(f, "dt_3").Text = "000";
+                Assert.Equal("0", Editor.Box(f, "dt_3").Text);
             }
         }
     }

@@ -23,15 +23,15 @@ namespace SaveEditor.Tests
                 Editor.Get<ComboBox>(f, "cb_ququ_level").SelectedItem = "一品";
                 Assert.Equal(new[] { "43", "44" }, Ids(f, "all_ququs"));
                 Editor.Get<ComboBox>(f, "cb_ququ_level").SelectedItem = "全部";
-                Editor.Get<Control>(f, "tb_ququ_name_for_search").Text = "头";
+                Editor.Box(f, "tb_ququ_name_for_search").Text = "头";
                 Editor.Call(f, "tb_ququ_name_for_search_KeyPress", null, new KeyPressEventArgs('\r'));
                 Assert.Equal(new[] { "31", "32", "33" }, Ids(f, "all_ququs"));
 
                 Editor.Select(f, "all_ququs", "33");
                 Assert.Equal(new[] { "23" }, Ids(f, "ququColors"));
-                Assert.Equal("锤头", Editor.Get<Control>(f, "lb_ququ_name").Text);
+                Assert.Equal("锤头", Editor.Box(f, "lb_ququ_name").Text);
                 Editor.Select(f, "ququColors", "23");
-                Assert.Equal("锤头紫", Editor.Get<Control>(f, "lb_ququ_name").Text);
+                Assert.Equal("锤头紫", Editor.Box(f, "lb_ququ_name").Text);
 
                 Editor.Get<CheckBox>(f, "cb_super_ququ_bug").Checked = true;
                 var sv = Editor.Get<SaveDate>(f, "sv");
@@ -48,7 +48,7 @@ namespace SaveEditor.Tests
                 Assert.Equal("19", cricket[2010]);
                 Assert.False(cricket.ContainsKey(2004));
 
-                Editor.Get<Control>(f, "tb_ququ_name_for_search").Text = "";
+                Editor.Box(f, "tb_ququ_name_for_search").Text = "";
                 Editor.Call(f, "btn_search_ququ_Click", null, EventArgs.Empty);
                 Editor.Select(f, "all_ququs", "37");
                 Assert.Equal(new[] { "26" }, Ids(f, "ququColors"));

@@ -79,6 +79,11 @@ namespace SaveEditor.Tests
             view.Items.Cast<ListViewItem>().First(i => i.Text == text).Selected = true;
         }
 
+        public static Control Box(Form1 f, string name)
+        {
+            return Get<Control>(f, name);
+        }
+
         public static T Get<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, All).GetValue(o);

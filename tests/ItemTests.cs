@@ -10,11 +10,6 @@ namespace SaveEditor.Tests
 {
     public class ItemTests
     {
-        static Control Box(Form1 f, string name)
-        {
-            return Editor.Get<Control>(f, name);
-        }
-
         static string[] Listed(Form1 f)
         {
             return Editor.Get<ListView>(f, "list_items").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
@@ -24,7 +19,7 @@ namespace SaveEditor.Tests
         static List<int> Add(Form1 f, string item, string count, params string[] ticked)
         {
             Editor.Select(f, "list_items", item);
-            Box(f, "tb_item_num").Text = count;
+            Editor.Box(f, "tb_item_num").Text = count;
             foreach (string box in ticked)
             {
                 Editor.Get<CheckBox>(f, box).Checked = true;
@@ -49,32 +44,32 @@ namespace SaveEditor.Tests
                 types.SelectedItem = types.Items.Cast<Form1.CBItem>().First(t => t.ToString() == "金铁剑");
                 Assert.Equal(new[] { "精铁剑lv5" }, Listed(f));
                 types.SelectedIndex = 0;
-                Box(f, "item_name_for_search").Text = "经";
+                Editor.Box(f, "item_name_for_search").Text = "经";
                 Editor.Call(f, "item_name_for_search_KeyPress", null, new KeyPressEventArgs('\r'));
                 Assert.Equal(new[] { "本草经lv3" }, Listed(f));
-                Box(f, "item_name_for_search").Text = "";
+                Editor.Box(f, "item_name_for_search").Text = "";
                 Editor.Call(f, "search_Click", null, EventArgs.Empty);
                 Assert.Equal(8, Listed(f).Length);
 
                 Editor.Select(f, "list_items", "精铁剑lv5");
-                Assert.Equal("精铁剑", Box(f, "item_name").Text);
-                Assert.Equal("铸有材料次序的剑", Box(f, "item_info").Text);
-                Assert.Equal("5001", Box(f, "tb_item_id").Text);
-                Assert.Equal("传说翻倍", Box(f, "lb_item_num").Text);
-                Assert.True(Box(f, "ck_superJunk").Visible && Box(f, "ck_junk").Visible && Box(f, "item_7").Visible);
-                Assert.Equal(new[] { "1", "2", "3" }, Box(f, "item_7").Text.Split('|').OrderBy(m => m));
+                Assert.Equal("精铁剑", Editor.Box(f, "item_name").Text);
+                Assert.Equal("铸有材料次序的剑", Editor.Box(f, "item_info").Text);
+                Assert.Equal("5001", Editor.Box(f, "tb_item_id").Text);
+                Assert.Equal("传说翻倍", Editor.Box(f, "lb_item_num").Text);
+                Assert.True(Editor.Box(f, "ck_superJunk").Visible && Editor.Box(f, "ck_junk").Visible && Editor.Box(f, "item_7").Visible);
+                Assert.Equal(new[] { "1", "2", "3" }, Editor.Box(f, "item_7").Text.Split('|').OrderBy(m => m));
 
                 Editor.Select(f, "list_items", "青竹lv1");
-                Assert.Equal("数量", Box(f, "lb_item_num").Text);
-                Assert.False(Box(f, "ck_superJunk").Visible || Box(f, "ck_junk").Visible || Box(f, "item_7").Visible || Box(f, "ck_all_page").Visible);
+                Assert.Equal("数量", Editor.Box(f, "lb_item_num").Text);
+                Assert.False(Editor.Box(f, "ck_superJunk").Visible || Editor.Box(f, "ck_junk").Visible || Editor.Box(f, "item_7").Visible || Editor.Box(f, "ck_all_page").Visible);
 
                 Editor.Select(f, "list_items", "太祖长拳谱lv3");
-                Assert.True(Box(f, "ck_all_page").Visible && Box(f, "btn_read_book").Visible);
-                Assert.Equal("0000000000", Box(f, "lb_book_info").Text);
+                Assert.True(Editor.Box(f, "ck_all_page").Visible && Editor.Box(f, "btn_read_book").Visible);
+                Assert.Equal("0000000000", Editor.Box(f, "lb_book_info").Text);
 
                 Editor.Select(f, "list_items", "蛐蛐lv1");
-                Assert.Equal("品级", Box(f, "lb_item_num").Text);
-                Assert.True(Box(f, "ck_superQuqu").Visible);
+                Assert.Equal("品级", Editor.Box(f, "lb_item_num").Text);
+                Assert.True(Editor.Box(f, "ck_superQuqu").Visible);
             }
         }
 
@@ -107,7 +102,7 @@ namespace SaveEditor.Tests
                 Assert.Equal("5001", made[999]);
                 Assert.InRange(int.Parse(made[902]), 51, 101);
                 Assert.InRange(int.Parse(made[505]), 1, 3);
-                Assert.Equal(Box(f, "item_7").Text, made[7]);
+                Assert.Equal(Editor.Box(f, "item_7").Text, made[7]);
                 Assert.Equal(1, sv._actorItemsDate[10001][sword]);
 
                 int armour = Add(f, "铁甲lv4", "3", "ck_superJunk").Single();

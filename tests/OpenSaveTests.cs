@@ -9,11 +9,6 @@ namespace SaveEditor.Tests
 {
     public class OpenSaveTests
     {
-        static string Text(Form1 f, string box)
-        {
-            return Editor.Get<Control>(f, box).Text;
-        }
-
         [Fact]
         public void OpenFillsTheSaveHomeSettingsAndBoxesAndRemembersTheFolder()
         {
@@ -27,16 +22,16 @@ namespace SaveEditor.Tests
                 Assert.Equal(2, Editor.Get<GameSetting>(f, "gs")._ageTime);
                 var actors = Editor.Get<ComboBox>(f, "cb_as").Items;
                 Assert.Equal(new[] { "10001 李逍遥", "10002 王小虎", "10003 赵灵儿" }, new[] { actors[0].ToString(), actors[1].ToString(), actors[2].ToString() });
-                Assert.Equal("逍遥", Text(f, "dt_0"));
-                Assert.Equal("46", Text(f, "dt_66"));
-                Assert.Equal("1", Text(f, "ssl_0"));
-                Assert.Equal("700", Text(f, "ssm_6"));
-                Assert.Equal("5", Text(f, "homeFavorAdd"));
-                Assert.Equal("太吾村", Text(f, "mianActor_partId"));
+                Assert.Equal("逍遥", Editor.Box(f, "dt_0").Text);
+                Assert.Equal("46", Editor.Box(f, "dt_66").Text);
+                Assert.Equal("1", Editor.Box(f, "ssl_0").Text);
+                Assert.Equal("700", Editor.Box(f, "ssm_6").Text);
+                Assert.Equal("5", Editor.Box(f, "homeFavorAdd").Text);
+                Assert.Equal("太吾村", Editor.Box(f, "mianActor_partId").Text);
                 var parts = Editor.Get<ComboBox>(f, "partIds").Items;
                 Assert.Equal("太吾村", parts[0].ToString());
                 Assert.Equal("百花谷", parts[1].ToString());
-                Assert.Equal("4", Text(f, "birthWorldId"));
+                Assert.Equal("4", Editor.Box(f, "birthWorldId").Text);
             }
             using (var next = Editor.Start())
             {
@@ -51,15 +46,15 @@ namespace SaveEditor.Tests
             using (var f = Editor.Start())
             {
                 Editor.Pick(f, "openToolStripMenuItem_Click", dir);
-                Editor.Get<Control>(f, "ssl_0").Text = "9";
-                Editor.Get<Control>(f, "ageTime").Text = "5";
-                Editor.Get<Control>(f, "dt_0").Text = "无忌";
+                Editor.Box(f, "ssl_0").Text = "9";
+                Editor.Box(f, "ageTime").Text = "5";
+                Editor.Box(f, "dt_0").Text = "无忌";
                 Editor.Get<ComboBox>(f, "partIds").SelectedIndex = 0;
                 Editor.Get<ComboBox>(f, "placeIds").SelectedIndex = 0;
-                Editor.Get<Control>(f, "building_index").Text = "84";
-                Editor.Get<Control>(f, "building_id").Text = "2001";
-                Editor.Get<Control>(f, "building_level").Text = "7";
-                Editor.Get<Control>(f, "building_type").Text = "1";
+                Editor.Box(f, "building_index").Text = "84";
+                Editor.Box(f, "building_id").Text = "2001";
+                Editor.Box(f, "building_level").Text = "7";
+                Editor.Box(f, "building_type").Text = "1";
                 Editor.Call(f, "change_building_Click", null, null);
                 Editor.Pick(f, "saveToolStripMenuItem_Click", dir);
             }
@@ -73,9 +68,9 @@ namespace SaveEditor.Tests
             using (var f = Editor.Start())
             {
                 Editor.Pick(f, "openToolStripMenuItem_Click", dir);
-                Assert.Equal("9", Text(f, "ssl_0"));
-                Assert.Equal("5", Text(f, "ageTime"));
-                Assert.Equal("无忌", Text(f, "dt_0"));
+                Assert.Equal("9", Editor.Box(f, "ssl_0").Text);
+                Assert.Equal("5", Editor.Box(f, "ageTime").Text);
+                Assert.Equal("无忌", Editor.Box(f, "dt_0").Text);
                 Assert.Equal(new[] { 2001, 7, 1 }, Editor.Get<HomeDate>(f, "home")._homeBuildingsDate[1][12][84]);
             }
         }
