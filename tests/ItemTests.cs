@@ -100,7 +100,8 @@ namespace SaveEditor.Tests
                 int sword = Add(f, "精铁剑lv5", "1").Single();
                 var made = sv._itemsDate[sword];
                 Assert.Equal("5001", made[999]);
-                Assert.InRange(int.Parse(made[902]), 51, 101);
+                Assert.Equal(made[902], made[901]);
+                Assert.True(int.Parse(made[902]) >= 51);
                 Assert.InRange(int.Parse(made[505]), 1, 3);
                 Assert.Equal(Editor.Box(f, "item_7").Text, made[7]);
                 Assert.Equal(1, sv._actorItemsDate[10001][sword]);
