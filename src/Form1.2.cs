@@ -157,7 +157,7 @@ namespace TaiwuSaveEdit
             {
                 if (GetRandomByGuid(0, 100) < 10)//10%概率初始受伤
                 {
-                    ChangeItemHp(pId, itemId, -1, 0);//受伤降低体力上限
+                    ChangeItemHp(pId, itemId, 0, -1);//受伤降低体力上限
                     QuquAddInjurys(itemId);//额外伤口
                 }
             }

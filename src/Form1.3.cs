@@ -724,6 +724,10 @@ namespace TaiwuSaveEdit
         /// </summary>
         private void gf_forget_Click(object sender, EventArgs e)
         {
+            if (sv == null)
+            {
+                return;
+            }
             int gfid = int.Parse(gf_id.Text);
             
             if (sv._actorGongFas.ContainsKey(pId))
@@ -912,6 +916,10 @@ namespace TaiwuSaveEdit
         /// </summary>
         public void ChangeActorGongFa(int key, int gongFaId, int gongFaLevel, int gongFaFLevel, int badFLevel, bool nomoUp = true)
         {
+            if (!sv._actorGongFas.ContainsKey(key))
+            {
+                sv._actorGongFas.Add(key, new SortedDictionary<int, int[]>());
+            }
 
             // The main actor with nomoUp is capped at 25 for a new entry; anyone else, or nomoUp
             // false, gets 100.

@@ -34,7 +34,7 @@ namespace TaiwuSaveEdit
         public void GetDate(string dateName, Dictionary<int, Dictionary<int, string>> dateList, int passDateIndex = -1)
         {
             dateList.Clear();
-            string[] array = File.OpenText(dateName + ".txt").ReadToEnd().Replace("\r", "").Split('\n');
+            string[] array = File.ReadAllText(dateName + ".txt").Replace("\r", "").Split('\n');
             string[] array2 = array[0].Split(',');
             for (int i = 0; i < array.Length; i++)
             {
@@ -296,8 +296,8 @@ namespace TaiwuSaveEdit
         {
             StreamReader streamReader = File.OpenText(fileName);
             string text = streamReader.ReadToEnd();
-            text = RijndaelDecrypt(text, "xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx");
             streamReader.Close();
+            text = RijndaelDecrypt(text, "xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx");
             return DeserializeObject(text, pType);
         }
 

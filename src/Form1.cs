@@ -184,7 +184,7 @@ namespace TaiwuSaveEdit
             string filename = "ActorFeature_Date.txt";
             if (File.Exists(filename))
             {
-                string text6 = File.OpenText(filename).ReadToEnd();
+                string text6 = File.ReadAllText(filename);
                 // Splitting on both CR and LF with RemoveEmptyEntries means CRLF line ends and
                 // blank lines produce no empty entries.
                 string[] arr6y = text6.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
@@ -231,7 +231,7 @@ namespace TaiwuSaveEdit
             string filename = "Item_Date.txt";
             if (File.Exists(filename))
             {
-                string text6 = File.OpenText(filename).ReadToEnd();
+                string text6 = File.ReadAllText(filename);
                 string[] arr6 = text6.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 items_cks.Clear();
                 cb_item_type.Items.Clear();
@@ -655,6 +655,7 @@ namespace TaiwuSaveEdit
         }
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (sv == null) return;
             FolderBrowserDialog fd = new FolderBrowserDialog();
             fd.ShowNewFolderButton = false;
             fd.Description = "请选择文件路径";

@@ -33,6 +33,7 @@ namespace SaveEditor.Tests
             using (var f = Editor.OpenSample())
             {
                 Assert.Equal(new[] { "1001刚正", "2001聪慧" }, Traits(f));
+                DoubleClick(f, "list_txs", "1002仁善");
                 Editor.Box(f, "dt_15").Text = "999";
                 Editor.Box(f, "actor_name_for_search").Text = "小";
                 Editor.Call(f, "actor_name_for_search_KeyPress", null, new KeyPressEventArgs('\r'));
@@ -62,6 +63,7 @@ namespace SaveEditor.Tests
                 Editor.Call(f, "loadActorsBySearch", "");
                 Choose(f, 10001);
                 Assert.Equal("999", Editor.Box(f, "dt_15").Text);
+                Assert.Equal("1001|2001|1002", Editor.Get<SaveDate>(f, "sv")._actorsDate[10001][101]);
                 Assert.Equal("999", Editor.Get<SaveDate>(f, "sv")._actorsDate[10001][15]);
                 Assert.False(Editor.Get<SaveDate>(f, "sv")._actorsDate[10002].ContainsKey(5));
             }

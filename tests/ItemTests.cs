@@ -206,6 +206,11 @@ namespace SaveEditor.Tests
                 Assert.Equal(new[] { 100, 10, 1 }, sv._actorGongFas[10002][101]);
                 Assert.Equal(13, sv._actorGetScore[10001][3].Count);
                 Assert.Equal(2, Editor.Get<ListView>(f, "actor_gfs").Items.Count);
+
+                sv._actorGongFas.Remove(10003);
+                Editor.Set(f, "pId", 10003);
+                Editor.Call(f, "btn_read_book_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { 100, 10, 1 }, sv._actorGongFas[10003][101]);
             }
         }
 
