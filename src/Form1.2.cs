@@ -758,7 +758,7 @@ namespace TaiwuSaveEdit
                     Int32[] pages = new Int32[10];
                     lb_book_info.Text = "";
                     lb_book_info.Visible = true;
-                    if (pId == sv._mianActorId)
+                    if (sv != null && pId == sv._mianActorId)
                     {
 
                         Int32 pageSize = Int32.Parse(presetitemDate[Int32.Parse(tb_item_id.Text)][32]);

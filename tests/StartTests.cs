@@ -21,6 +21,10 @@ namespace SaveEditor.Tests
                 Assert.Equal("4003成家", traits.Items[5].Text);
                 Assert.Equal("年满十八方可成家", traits.Items[5].ToolTipText);
                 Assert.Equal(11, crickets.Items.Count);
+
+                Editor.Tab(f, "tabPage3");
+                Editor.Select(f, "list_items", "太祖长拳谱lv3");
+                Assert.Equal("6001", Editor.Box(f, "tb_item_id").Text);
             }
         }
     }
