@@ -6,9 +6,7 @@
  * MakeQuqu, edits its entries in sv._itemsDate and finally lists it under pId.
  */
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
-using Newtonsoft.Json;
 
 namespace TaiwuSaveEdit
 {
@@ -21,7 +19,6 @@ namespace TaiwuSaveEdit
                 return;
             }
             int id1 = int.Parse(all_ququs.SelectedItems[0].Text);
-            int quality = int.Parse(all_ququs.SelectedItems[0].SubItems[2].Text);
             if (sv == null)
             {
                 return;
@@ -74,8 +71,8 @@ namespace TaiwuSaveEdit
         }
         private void tb_ququ_name_for_search_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 13 is Enter, so searches run on Enter rather than on each keystroke.
-            if (e.KeyChar == (char)13)
+            // Searches run on Enter rather than on each keystroke.
+            if (e.KeyChar == '\r')
             {
                 loadQuqusBySearch();
             }

@@ -13,14 +13,9 @@ using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using System.Drawing.Drawing2D;
 
 using Xxtea;
-using System.IO.Compression;
 using System.Text;
-
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace TaiwuSaveEdit
 {
@@ -37,19 +32,19 @@ namespace TaiwuSaveEdit
             if (tb_item_id.Text.Equals("")) return;
             // int.Parse throws on anything but a plain integer, so both boxes must hold digits
             // before the click.
-            int pitemId1 = int.Parse(tb_item_id.Text);
+            int pItemId = int.Parse(tb_item_id.Text);
             int pItemNumber = int.Parse(tb_item_num.Text);
             // Keeps the requested count, because pItemNumber may be forced to 1 below. The
             // super-junk branch uses this copy to scale the single item's stats instead of adding
             // several items.
-            int pItemNumber1 = int.Parse(tb_item_num.Text);
+            int pRequestedNumber = int.Parse(tb_item_num.Text);
 
-            // Id 10000 skips GetItem. MakRandQuqu builds a cricket, its HP is changed by minus
+            // Id 10000 skips GetItem. MakeRandQuqu builds a cricket, its HP is changed by minus
             // half of its property 901, and it is put in the bag with a count of 1.
-            if (pitemId1 == 10000)
+            if (pItemId == 10000)
             {
 
-                int ququsIndex = MakRandQuqu(pItemNumber);
+                int ququsIndex = MakeRandQuqu(pItemNumber);
 
                 ChangeItemHp(pId, ququsIndex, -(int.Parse(GetItemDate(ququsIndex, 901, true)) / 2), 0, true);
                 //将道具放入包内
@@ -59,7 +54,7 @@ namespace TaiwuSaveEdit
             {
                 // When preset field 5 is 36 the type is treated as 0, so the item keeps the
                 // requested count. Otherwise preset field 1 supplies the type.
-                int pItemType = int.Parse(presetitemDate[pitemId1][5]) == 36 ? 0 : int.Parse(presetitemDate[pitemId1][1]);
+                int pItemType = int.Parse(presetitemDate[pItemId][5]) == 36 ? 0 : int.Parse(presetitemDate[pItemId][1]);
                 // Types 1, 2 and 3 are created as one item. Asking for 3 therefore gives one item
                 // whose stats are scaled by 3.
                 if (pItemType == 3 || pItemType == 2 || pItemType == 1)
@@ -69,53 +64,53 @@ namespace TaiwuSaveEdit
                 // The bookObbs argument is 41 when ck_all_page is checked and 0 otherwise, and
                 // buffObbs is fixed at 100. The returned index is used for every later write, and
                 // it is 0 when GetItem refuses the id.
-                int itemIndex1 = GetItem(pId, pitemId1, pItemNumber, true, -1, ck_all_page.Checked ? 41 : 0, 100);
+                int itemIndex = GetItem(pId, pItemId, pItemNumber, true, -1, ck_all_page.Checked ? 41 : 0, 100);
                 if (ck_superJunk.Visible && ck_superJunk.Checked)
                 {
                     if (ck_junk.Visible && ck_junk.Checked)
                     {
-                        // ChangItemDate is called without setValue, so these amounts are added to
+                        // ChangeItemDate is called without setValue, so these amounts are added to
                         // any change already recorded for the index rather than replacing it.
-                        ChangItemDate(itemIndex1, 92, 1800);
-                        ChangItemDate(itemIndex1, 93, 3600);
-                        ChangItemDate(itemIndex1, 907, 5000);
-                        ChangItemDate(itemIndex1, 908, 100000);
+                        ChangeItemDate(itemIndex, 92, 1800);
+                        ChangeItemDate(itemIndex, 93, 3600);
+                        ChangeItemDate(itemIndex, 907, 5000);
+                        ChangeItemDate(itemIndex, 908, 100000);
                     }
 
                     // The value written is max(preset field 8 / 2, 1) * 10 * count, using integer
                     // division. For field 8 = 7 and count 3 that is 3 * 10 * 3 = 90. For field 8 =
                     // 1 the floor of 1 gives 30.
-                    if (pItemType == 3 && pItemNumber1 > 0)
+                    if (pItemType == 3 && pRequestedNumber > 0)
                     {
                         // Writes the same value into every key from 50501 to 50516, then into
                         // every key from 50601 to 50614.
                         for (int i = 50501; i <= 50516; i++)
                         {
-                            sv._itemsDate[itemIndex1][i] = (Math.Max(int.Parse(presetitemDate[pitemId1][8]) / 2, 1) * 10 * pItemNumber1).ToString();
+                            sv._itemsDate[itemIndex][i] = (Math.Max(int.Parse(presetitemDate[pItemId][8]) / 2, 1) * 10 * pRequestedNumber).ToString();
                         }
                         for (int i = 50601; i <= 50614; i++)
                         {
-                            sv._itemsDate[itemIndex1][i] = (Math.Max(int.Parse(presetitemDate[pitemId1][8]) / 2, 1) * 10 * pItemNumber1).ToString();
+                            sv._itemsDate[itemIndex][i] = (Math.Max(int.Parse(presetitemDate[pItemId][8]) / 2, 1) * 10 * pRequestedNumber).ToString();
                         }
                     }
-                    else if (pItemType == 2 && pItemNumber1 > 0)
+                    else if (pItemType == 2 && pRequestedNumber > 0)
                     {
                         // Type 2 gets the same formula, but only for keys 51361 to 51366.
                         for (int i = 51361; i <= 51366; i++)
                         {
-                            sv._itemsDate[itemIndex1][i] = (Math.Max(int.Parse(presetitemDate[pitemId1][8]) / 2, 1) * 10 * pItemNumber1).ToString();
+                            sv._itemsDate[itemIndex][i] = (Math.Max(int.Parse(presetitemDate[pItemId][8]) / 2, 1) * 10 * pRequestedNumber).ToString();
                         }
                     }
-                    else if (pItemType == 1 && pItemNumber1 > 0)
+                    else if (pItemType == 1 && pRequestedNumber > 0)
                     {
                         // Type 1 instead gets a random base, plus one, multiplied by the requested
                         // count and stored in field 505.
                         int randomValue = GetRandomByGuid(0, 3) + 1;
-                        randomValue *= pItemNumber1;
-                        sv._itemsDate[itemIndex1][505] = randomValue.ToString();
+                        randomValue *= pRequestedNumber;
+                        sv._itemsDate[itemIndex][505] = randomValue.ToString();
                     }
 
-                    ChangeNewItemSPower(pitemId1, itemIndex1, 407);
+                    ChangeNewItemSPower(pItemId, itemIndex, 407);
                 }
                 else
                 {
@@ -123,8 +118,8 @@ namespace TaiwuSaveEdit
                     // and 1800.
                     if (ck_junk.Visible && ck_junk.Checked)
                     {
-                        ChangItemDate(itemIndex1, 92, 900);
-                        ChangItemDate(itemIndex1, 93, 1800);
+                        ChangeItemDate(itemIndex, 92, 900);
+                        ChangeItemDate(itemIndex, 93, 1800);
                     }
 
                 }
@@ -133,7 +128,7 @@ namespace TaiwuSaveEdit
                 // string, with no parsing.
                 if (item_7.Visible)
                 {
-                    sv._itemsDate[itemIndex1][7] = item_7.Text;
+                    sv._itemsDate[itemIndex][7] = item_7.Text;
                 }
             }
         }
@@ -144,7 +139,7 @@ namespace TaiwuSaveEdit
         /// plus 900 becomes 1800. With setValue it is replaced. A newly created entry always starts
         /// at value, whatever setValue is.
         /// </summary>
-        public void ChangItemDate(int id, int index, int value, Boolean setValue = false)
+        public void ChangeItemDate(int id, int index, int value, Boolean setValue = false)
         {
 
             if (sv._itemsChangeDate.ContainsKey(id))
@@ -245,12 +240,12 @@ namespace TaiwuSaveEdit
         }
 
         /// <summary>
-        /// Lets only digits and backspace (character 8) through. Pasted text is not filtered here,
+        /// Lets only digits and backspace through. Pasted text is not filtered here,
         /// so int.Parse callers can still fail.
         /// </summary>
         private void numberonly_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!(char.IsDigit(e.KeyChar) || e.KeyChar == 8))
+            if (!(char.IsDigit(e.KeyChar) || e.KeyChar == '\b'))
                 e.Handled = true;
         }
 
@@ -987,7 +982,7 @@ namespace TaiwuSaveEdit
         /// Uses the same tier capping as ChangeActorGongFa, but for the main actor's skills. A new
         /// skill records score 201, weighted by skillDate field 2.
         /// </summary>
-        public void ChangeMianSkill(int skillId, int level, int fLevel, bool nomoUp = true)
+        public void ChangeMainSkill(int skillId, int level, int fLevel, bool nomoUp = true)
         {
 
             int max = nomoUp ? 25 : 100;
@@ -1078,7 +1073,7 @@ namespace TaiwuSaveEdit
                         // Only the page marks and scores change for it.
                         if (!sv._actorSkills.ContainsKey(gongFaId))
                         {
-                            ChangeMianSkill(gongFaId, 100, 0, false);
+                            ChangeMainSkill(gongFaId, 100, 0, false);
                         }
 
                         sv._skillBookPages[gongFaId][i] = 1;

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.Resources;
-using Microsoft.Win32;
 
 namespace TaiwuSaveEdit
 {
@@ -194,7 +190,7 @@ namespace TaiwuSaveEdit
                 }
             }
         }
-        public Int32 MakRandQuqu(Int32 level)
+        public Int32 MakeRandQuqu(Int32 level)
         {
             Int32 ququLevel = Clamp(level, 1, 9);
             List<Int32> cricketIds = new List<Int32>(this.cricketDate.Keys);
@@ -307,11 +303,11 @@ namespace TaiwuSaveEdit
             if (ququLevel < 1) ququLevel = 1;
             if (ququLevel > 9) ququLevel = 9;
             Int32 quality = Int32.Parse(GetItemDate(id, 2001)) == 1 ? 1 : 2;
-            return "\n" + SetColoer(20001 + ququLevel, massageDate[21][0].Split(new Char[] { '|' })[0] + massageDate[8001][quality].Split(new Char[] { '|' })[ququLevel - 1] + massageDate[21][0].Split(new Char[] { '|' })[1]);
+            return "\n" + SetColor(20001 + ququLevel, massageDate[21][0].Split(new Char[] { '|' })[0] + massageDate[8001][quality].Split(new Char[] { '|' })[ququLevel - 1] + massageDate[21][0].Split(new Char[] { '|' })[1]);
         }
-        public String SetColoer(Int32 coloer, String text, Boolean noChange = false)
+        public String SetColor(Int32 color, String text, Boolean noChange = false)
         {
-            return noChange ? text : String.Format("{0}{1}</color>", massageDate[coloer][0], text);
+            return noChange ? text : String.Format("{0}{1}</color>", massageDate[color][0], text);
         }
         public Int32 GetQuquPrestige(Int32 id)
         {
@@ -791,7 +787,7 @@ namespace TaiwuSaveEdit
                     this.btn_read_book.Visible = false;
                 }
 
-                if (junk_array.Contains(Int32.Parse(this.tb_item_id.Text.ToString())))
+                if (junk_array.Contains(Int32.Parse(this.tb_item_id.Text)))
                 {
                     ck_junk.Visible = true;
                 }

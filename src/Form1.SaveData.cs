@@ -29,35 +29,35 @@ namespace TaiwuSaveEdit
 
         #endregion Fields
 
-        #region Ctor
+        #region Data tables
 
         public void GetDate(string dateName, Dictionary<int, Dictionary<int, string>> dateList, int passDateIndex = -1)
         {
             dateList.Clear();
-            string[] array = File.ReadAllText(dateName + ".txt").Replace("\r", "").Split('\n');
-            string[] array2 = array[0].Split(',');
-            for (int i = 0; i < array.Length; i++)
+            string[] lines = File.ReadAllText(dateName + ".txt").Replace("\r", "").Split('\n');
+            string[] columns = lines[0].Split(',');
+            for (int i = 0; i < lines.Length; i++)
             {
-                string[] array3 = array[i].Split(',');
-                if (array3[0] != "#" && array3[0] != "")
+                string[] fields = lines[i].Split(',');
+                if (fields[0] != "#" && fields[0] != "")
                 {
                     Dictionary<int, string> dictionary = new Dictionary<int, string>();
-                    for (int j = 0; j < array2.Length; j++)
+                    for (int j = 0; j < columns.Length; j++)
                     {
-                        if (array2[j] != "#" && array2[j] != "")
+                        if (columns[j] != "#" && columns[j] != "")
                         {
-                            if (int.Parse(array2[j]) != passDateIndex)
+                            if (int.Parse(columns[j]) != passDateIndex)
                             {
-                                dictionary.Add(int.Parse(array2[j]), array3[j]);
+                                dictionary.Add(int.Parse(columns[j]), fields[j]);
                             }
                         }
                     }
-                    dateList.Add(int.Parse(array3[0]), dictionary);
+                    dateList.Add(int.Parse(fields[0]), dictionary);
                 }
             }
         }
 
-        #endregion Ctor
+        #endregion Data tables
 
         #region  Methods
 
@@ -78,7 +78,7 @@ namespace TaiwuSaveEdit
         private static int GetRandomSeed()
         {
             byte[] bytes = new byte[4];
-            System.Security.Cryptography.RNGCryptoServiceProvider rng = new System.Security.Cryptography.RNGCryptoServiceProvider();
+            RNGCryptoServiceProvider rng = new RNGCryptoServiceProvider();
             rng.GetBytes(bytes);
             return BitConverter.ToInt32(bytes, 0);
         }
@@ -365,10 +365,10 @@ namespace TaiwuSaveEdit
             string txsm;
             public CTXCK(string line)
             {
-                string[] array2 = line.Split(',');
-                this.txid = array2[0];
-                this.txname = array2[1];
-                this.txsm = array2[6];
+                string[] fields = line.Split(',');
+                this.txid = fields[0];
+                this.txname = fields[1];
+                this.txsm = fields[6];
                 this.Text = txid + txname;
                 this.ToolTipText = txsm;
             }

@@ -10,14 +10,11 @@
  */
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using Microsoft.Win32;
 using DateFile;
 using Newtonsoft.Json;
-using System.Diagnostics;
 using System.Linq;
 
 namespace TaiwuSaveEdit
@@ -100,8 +97,6 @@ namespace TaiwuSaveEdit
         /// </summary>
         private void SetData(string fileName, object pObject)
         {
-            Stopwatch sw = new Stopwatch();
-            sw.Start();
             if (pObject.GetType() == typeof(ActorLife))
             {
                 // SaveV1 produces the whole file image, and WriteAllBytes replaces any existing
@@ -109,7 +104,6 @@ namespace TaiwuSaveEdit
                 byte[] bytes = ((ActorLife)pObject).SaveV1();
 
                 File.WriteAllBytes(fileName, bytes);
-                sw.Stop();
                 return;
             }
 
@@ -117,7 +111,6 @@ namespace TaiwuSaveEdit
             {
                 byte[] bytes = ((SaveDate)pObject).SaveV1();
                 File.WriteAllBytes(fileName, bytes);
-                sw.Stop();
                 return;
             }
             // Every other object reaches _oldSetData, including home and gs from the save handler.
@@ -184,14 +177,13 @@ namespace TaiwuSaveEdit
             string filename = "ActorFeature_Date.txt";
             if (File.Exists(filename))
             {
-                string text6 = File.ReadAllText(filename);
+                string text = File.ReadAllText(filename);
                 // Splitting on both CR and LF with RemoveEmptyEntries means CRLF line ends and
                 // blank lines produce no empty entries.
-                string[] arr6y = text6.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
-                int i = 0;
+                string[] lines = text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 tx_cks.Clear();
                 list_txs.Items.Clear();
-                foreach (string item in arr6y)
+                foreach (string item in lines)
                 {
                     // Lines starting with '#' are skipped and everything else becomes one trait.
                     if (!item.StartsWith("#"))
@@ -201,7 +193,6 @@ namespace TaiwuSaveEdit
                         // Dictionary.Add throws ArgumentException on a repeated id, so every trait
                         // id in the file has to be unique.
                         tx_cks.Add(ck.getId(),ck);
-                        i++;
                     }
                 }
             }
@@ -216,10 +207,9 @@ namespace TaiwuSaveEdit
             list_items.Items.Clear();
             foreach (CItem value in items_cks.Values)
             {
-                bool f1 = false,f2 = false;
-                f1 = type.Equals("") || value.getType().Equals(type);
-                f2 = name.Equals("") || value.getName().Contains(name);
-                if (f1 && f2) {
+                bool typeMatches = type.Equals("") || value.getType().Equals(type);
+                bool nameMatches = name.Equals("") || value.getName().Contains(name);
+                if (typeMatches && nameMatches) {
                     list_items.Items.Add(value);
                 }
             }
@@ -231,8 +221,8 @@ namespace TaiwuSaveEdit
             string filename = "Item_Date.txt";
             if (File.Exists(filename))
             {
-                string text6 = File.ReadAllText(filename);
-                string[] arr6 = text6.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                string text = File.ReadAllText(filename);
+                string[] lines = text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                 items_cks.Clear();
                 cb_item_type.Items.Clear();
                 item_types.Clear();
@@ -242,7 +232,7 @@ namespace TaiwuSaveEdit
                 CBItem firstbi = new CBItem("全部", "");
                 cb_item_type.Items.Add(firstbi);
                 List<CBItem> lbis = new List<CBItem>();
-                foreach (string item in arr6)
+                foreach (string item in lines)
                 {
                     if (!item.StartsWith("#"))
                     {
@@ -430,12 +420,9 @@ namespace TaiwuSaveEdit
         /// <param name="path"></param>
         private void saveLastPath(string path)
         {
-            FileStream fs;
-            StreamWriter writer;
             // File.Create truncates any existing cfgpath. The path is written with no trailing
             // newline, so loadLastPath reads back exactly the same string.
-            fs = System.IO.File.Create(cfgpath);
-            writer = new StreamWriter(fs);
+            StreamWriter writer = new StreamWriter(File.Create(cfgpath));
             writer.Write(path);
             writer.Flush();
             writer.Close();
@@ -446,8 +433,7 @@ namespace TaiwuSaveEdit
             // When cfgpath does not exist, path keeps its current value.
             if (File.Exists(cfgpath))
             {
-                StreamReader reader;
-                reader = System.IO.File.OpenText(cfgpath);
+                StreamReader reader = File.OpenText(cfgpath);
                 path = reader.ReadToEnd();
                 reader.Close();
             }
@@ -473,10 +459,10 @@ namespace TaiwuSaveEdit
                 // Nothing is loaded unless TW_Save_Date_0.tw is present. File 2, which provides
                 // buildings, and file 1, which provides settings, are optional and only read when
                 // they exist.
-                if (System.IO.File.Exists(path + "\\TW_Save_Date_0.tw"))
+                if (File.Exists(path + "\\TW_Save_Date_0.tw"))
                 {
                     loadSaveDate(path + "\\TW_Save_Date_0.tw");
-                    if (System.IO.File.Exists(path + "\\TW_Save_Date_2.tw"))
+                    if (File.Exists(path + "\\TW_Save_Date_2.tw"))
                     {
                         home = LoadHomeDate(path + "\\TW_Save_Date_2.tw");
                     }
@@ -492,7 +478,7 @@ namespace TaiwuSaveEdit
                     // if a building edit sets it again.
                     building_changed = false;
                     loadBuildings();
-                    if (System.IO.File.Exists(path + "\\TW_Save_Date_1.tw"))
+                    if (File.Exists(path + "\\TW_Save_Date_1.tw"))
                     {
                         gs = LoadGameSetting(path + "\\TW_Save_Date_1.tw");
                         loadGameSettings();
